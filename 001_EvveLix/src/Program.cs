@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using LANNORIORegistryAccess;
+
+namespace EvveLix
+{
+    class Program
+    {
+        /// <summary>
+        /// Shared by every path in one run; each argument that is not a mode switch is parsed into
+        /// this list once.
+        /// </summary>
+        private static ParameterList<Parameter> _paramList = new ParameterList<Parameter>();
+        /// <summary>
+        /// Defaults to HOOK, the first enum member, when neither "-HOOK" nor "-DBINFO" is given.
+        /// </summary>
+        private static DB_TYPE _dbType;
+
+        internal static void Main(string[] args)
+        {
+            try
+            {
+                // parseArgs always returns true, so this return is never taken.
+                if (!parseArgs(args))
+	                return;
+	
+                switch (_dbType)
+                {
+                    case DB_TYPE.HOOK:
+                        // ContainsValidHookAdd is checked first, so add wins when both add and
+                        // delete could apply.
+                        if(_paramList.ContainsValidHookAdd)
+                            addHook();
+                        else if(_paramList.ContainsValidHookDelete)
+                            deleteHook();
+                        else
+                            showHelp();
+                        break;
+                    case DB_TYPE.DBINFO:
+                        // ContainsValidDBAdd always returns true, so the DBINFO mode only runs
+                        // addDBInfo and never reaches outputDBInfo.
+                        if (_paramList.ContainsValidDBAdd)
+                            addDBInfo();
+                        else if (_paramList.ContainsValidDBRead)
+                            outputDBInfo();
+
+                        break;
+                    default:
+                        showHelp();
+                        break;
+                }
+                return;
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("**Error: " + e.Message + "\n NSISHelper not run IT DIDNT COMPLETE.");
+                Console.WriteLine("Excuting Failed. Return value 1");
+            }
+        }
+
+        /// <summary>
+        /// Mode switches may appear anywhere; the last one seen wins, and every other argument
+        /// becomes a Parameter.
+        /// </summary>
+        private static bool parseArgs(string[] args)
+        {
+             //parse all the args, and see if it is one of the type of db commands we have
+             foreach (string arg in args)
+             {
+                 // check for heading - to ignore.
+                 if (arg == "-DBINFO")
+                 {
+                     _dbType = DB_TYPE.DBINFO;
+                     continue;
+                 }
+                 else if (arg == "-HOOK")
+                 {
+                     _dbType = DB_TYPE.HOOK;
+                     continue;
+                 }
+                 // if 'arg' doesn't hold any key words - then we want to keep for not parsing later.
+                 Parameter p = new Parameter(arg);
+                 
+                 // ParameterList.Add silently drops a second caption, objname, parameters or type.
+                 _paramList.Add(p);
+                 checkForDbTypes(p.UserEnteredParameter);
+             }
+             return true;
+        }
+
+        private static bool checkForDbTypes(String p)
+        {
+            return true;
+        }
+        
+        private static void outputDBInfo()
+        {
+            // Prints in the order database, server, username, password; each return value is
+            // ignored.
+            getDBInfoFromParams(DB_INFO.DATABASE);
+            getDBInfoFromParams(DB_INFO.SERVER);
+            getDBInfoFromParams(DB_INFO.USERNAME);
+            getDBInfoFromParams(DB_INFO.PASSWORD);
+ 
+        }
+        
+        private static void addDBInfo()
+        {
+        }
+
+        private static string getDBInfoFromParams(DB_INFO dbInfo)
+        {
+            string paramToSearch;
+
+            switch (dbInfo)
+            {
+                case DB_INFO.DATABASE:
+                    paramToSearch = "db";
+                    break;
+                case DB_INFO.PASSWORD:
+                    paramToSearch = "password";
+                    break;
+                case DB_INFO.SERVER:
+                    paramToSearch = "server";
+                    break;
+                case DB_INFO.USERNAME:
+                    paramToSearch = "username";
+                    break;
+                default:
+                    paramToSearch = "server";
+                    break;
+            } 
+            // The matched parameter is not used; the printed value always comes from the
+            // registry-access library.
+            Parameter param = _paramList.Find(delegate(Parameter p)
+                { return p.ParameterName == paramToSearch; }
+                );
+            String val;
+            val = LANNORIODatabase.getDatabaseInfo_DB();
+            // Prints as "name:value", e.g. "server:" followed by the value read.
+            Console.WriteLine(paramToSearch + ":" + val);
+            return null;
+        }
+
+        private static void addHook()
+        {
+            // Duplicate detection compares caption, type, object name and parameters against what
+            // is already in the registry, not the hook number.
+            Hook h = createHookFromParamList(true);
+
+            HookList<Hook> hookList = new HookList<Hook>();
+            if (hookList.CheckAlreadyExists(h))
+                return;
+
+            hookList.Add(h);
+            hookList.Save();
+            
+        }
+
+        private static void deleteHook()
+        {
+            // Only HookNumber matters for removal; the other fields are built but not compared.
+            Hook h = createHookFromParamList(false);
+
+            HookList<Hook> hookList = new HookList<Hook>();
+            hookList.Remove(h);
+            hookList.Save();
+        }
+
+        /// <summary>
+        /// Fields not supplied stay null; a later value of a repeated type overwrites an earlier
+        /// one.
+        /// </summary>
+        private static Hook createHookFromParamList(bool forAdd) 
+        {
+            Hook h = new Hook();
+            foreach (Parameter param in _paramList)
+            {
+                switch (param.ParameterType)
+                {
+                    case PARAMETER_TYPE.HOOK_IS_64_BIT:
+                        break;
+                    case PARAMETER_TYPE.HOOK_NUMBER:
+                        h.HookNumber = param.ParameterOption;
+                        break;
+                    case PARAMETER_TYPE.ADD_CAPTION:
+                        h.Caption = param.ParameterOption;
+                        break;
+                    case PARAMETER_TYPE.ADD_TYPE:
+                        string aType = param.ParameterOption;
+                        // Enum.Parse is case-sensitive here and throws for a name not in
+                        // HookTypeEnum.
+                        h.HookType = (Hook.HookTypeEnum)Hook.HookTypeEnum.Parse(
+                            typeof(Hook.HookTypeEnum), aType);
+                        break;
+                    case PARAMETER_TYPE.ADD_OBJECTNAME:
+                        h.ObjectName = param.ParameterOption;
+                        break;
+                    case PARAMETER_TYPE.ADD_DLL:
+                        // The dll value is stored in Parameter; an ADD_PARAMETER seen later is
+                        // appended after it.
+                        h.Parameter = param.ParameterOption;
+                        break;
+                    case PARAMETER_TYPE.ADD_PARAMETER:
+                        string params2Add = param.ParameterOption;
+                        // Splitting on these separators turns "a,b c" into "a b c"; empty pieces
+                        // from adjacent separators are skipped.
+                        string[] paramS = params2Add.Split(new Char[] { ' ', ',', '.', ':', '\\' });
+                        foreach (string s in paramS)
+                        {
+                            if (s == "")
+                            {
+                                continue;
+                            }
+                            h.Parameter += s;
+                            // Compares by value, so a piece equal to the last piece gets no
+                            // trailing space even mid-list; e.g. "x,y,x" yields "xyx".
+                            if (s != paramS[paramS.Length - 1])
+                            {
+                                h.Parameter += " ";
+                            }
+                        }
+                        break;
+                }
+            }
+            return h;
+        }
+        private static void showHelp()
+        {
+            return;
+        }
+
+    }
+}
