@@ -76,6 +76,8 @@ namespace EvveLix
                 base.Add(h);
 
             }
+            // The registry lists subkeys in no set order; renumbering needs them by number.
+            this.Sort(delegate(Hook a, Hook b) { return Convert.ToInt32(a.HookNumber).CompareTo(Convert.ToInt32(b.HookNumber)); });
             hookKey.Close();
 
         }
@@ -122,11 +124,10 @@ namespace EvveLix
             
             int hookIndex = this.FindIndex(delegate(Hook hook) { return hook.HookNumber == h.HookNumber; });
 
-            // List.Remove uses reference equality, so a newly built Hook is never found and
-            // nothing is removed.
-            base.Remove(h);
+            // Removed by its index; -1, when nothing matched, throws here.
+            base.RemoveAt(hookIndex);
+            getHookKey().DeleteSubKeyTree(@"Hook" + h.HookNumber);
 
-            // Called with -1 when nothing matched, which makes this[hookIndex] throw.
             reorderHookNumbers( hookIndex );  // reorder the base keys to have no missing number indexes.
 
             _hookCount--;
@@ -139,34 +140,26 @@ namespace EvveLix
         /// is added.  So we need an index, we search the list for the "HookN" such that, 
         /// HOOK[N] == "HookN" && HOOK[N-1] == "HookN-1" && HOOK[N-2] == "HookN-2" ... HOOK[0] == "HookN-N"
         /// </summary>
-        /// <param name="hookIndex">the index of the hook with hook number supplied.</param>
+        /// <param name="hookIndex">the index the removed hook had; the hooks from there on move down one number.</param>
         private void reorderHookNumbers(int hookIndex)
         {
             int indexTraveler = hookIndex;
-            int hookNumberTraveler = Convert.ToInt32(this[hookIndex].HookNumber);
+            int hookNumberTraveler = hookIndex;
 
-            bool isModified=false;
-            while ( indexTraveler >= 0 )
+            RegistryKey rKey = getHookKey();
+            while ( indexTraveler < this.Count )
             {
                 if (hookNumberTraveler != Convert.ToInt32(this[indexTraveler].HookNumber))
                 {
-                    isModified = true;
+                    // The old key goes; the next save writes the hook under its new number.
+                    rKey.DeleteSubKeyTree(@"Hook" + this[indexTraveler].HookNumber);
                     this[indexTraveler].HookNumber = hookNumberTraveler.ToString();
                 }
 
-                hookNumberTraveler--;
-                indexTraveler--;
+                hookNumberTraveler++;
+                indexTraveler++;
             }
-            if (isModified)
-            {
-                RegistryKey rKey = getHookKey();
-
-                // DeleteSubKeyTree throws if a subkey named after a renumbered hook does not
-                // exist.
-                this.ForEach(delegate(Hook h) { rKey.DeleteSubKeyTree(@"Hook"+h.HookNumber);
-                                                rKey.Flush();
-                });
-            }
+            rKey.Flush();
         }
         internal new void Add(Hook h)
         {

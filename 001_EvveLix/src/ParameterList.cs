@@ -48,7 +48,7 @@ namespace EvveLix
         {
             get 
             {
-                return true;
+                return _containsDBSetServer && _containsDBSetName && _containsDBSetUser && _containsDBSetPassword;
             }
         }
         public bool ContainsValidDBRead

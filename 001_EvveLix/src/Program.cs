@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LANNORIORegistryAccess;
+using LANNORIO.Configuration.v24;
 
 namespace EvveLix
 {
@@ -37,8 +37,7 @@ namespace EvveLix
                             showHelp();
                         break;
                     case DB_TYPE.DBINFO:
-                        // ContainsValidDBAdd always returns true, so the DBINFO mode only runs
-                        // addDBInfo and never reaches outputDBInfo.
+                        // An add needs all four values; anything less prints what is stored.
                         if (_paramList.ContainsValidDBAdd)
                             addDBInfo();
                         else if (_paramList.ContainsValidDBRead)
@@ -104,8 +103,21 @@ namespace EvveLix
  
         }
         
+        /// <summary>
+        /// Writes the four values as the store database settings, replacing any stored before.
+        /// </summary>
         private static void addDBInfo()
         {
+            DatabaseSettingsNeededEventArgs dbVals = new DatabaseSettingsNeededEventArgs();
+            dbVals.TypeNeeded = RMSDatabase.RMSDatabaseType.Store;
+            dbVals.Server = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_SERVER; }).ParameterOption;
+            dbVals.Database = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_DB; }).ParameterOption;
+            dbVals.User = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_USERNAME; }).ParameterOption;
+            dbVals.Password = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_PASSWORD; }).ParameterOption;
+            dbVals.Port = 1433;
+            dbVals.Entered = true;
+            RMSDatabase.ResetStore();
+            RMSDatabase.createDatabase(dbVals);
         }
 
         private static string getDBInfoFromParams(DB_INFO dbInfo)
@@ -130,13 +142,14 @@ namespace EvveLix
                     paramToSearch = "server";
                     break;
             } 
-            // The matched parameter is not used; the printed value always comes from the
-            // registry-access library.
+            // The matched parameter is not used; the printed value comes from the stored store
+            // database settings.
             Parameter param = _paramList.Find(delegate(Parameter p)
                 { return p.ParameterName == paramToSearch; }
                 );
             String val;
-            val = LANNORIODatabase.getDatabaseInfo_DB();
+            RMSDatabase store = RMSDatabase.Store;
+            val = dbInfo == DB_INFO.DATABASE ? store.Database : dbInfo == DB_INFO.PASSWORD ? store.Password : dbInfo == DB_INFO.SERVER ? store.Server : store.User;
             // Prints as "name:value", e.g. "server:" followed by the value read.
             Console.WriteLine(paramToSearch + ":" + val);
             return null;
@@ -227,7 +240,12 @@ namespace EvveLix
         }
         private static void showHelp()
         {
-            return;
+            Console.WriteLine("Usage:");
+            Console.WriteLine("  EvveLix -HOOK -x64:0 -caption:C -objname:O -parameters:P -type:T [-dll:D]   add a POS hook");
+            Console.WriteLine("  EvveLix -HOOK -x64:0 -number:N                                             delete hook N");
+            Console.WriteLine("  EvveLix -DBINFO -server:S -db:D -username:U -password:P                    store the store database settings");
+            Console.WriteLine("  EvveLix -DBINFO                                                            print the store database settings");
+            Console.WriteLine("Hook types: " + String.Join(", ", Enum.GetNames(typeof(Hook.HookTypeEnum))));
         }
 
     }

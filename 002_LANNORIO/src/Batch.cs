@@ -1,4 +1,3 @@
-using Interfaces = LANNORIO.Configuration.v24.Interfaces;
 using LANNORIO . Configuration . v24;
 using System . Linq;
 using System . Collections;

@@ -1,5 +1,4 @@
 using System;
-using Interfaces = LANNORIO.Configuration.v24.Interfaces;
 using LANNORIO . Configuration . v24;
 using System . Linq;
 using System . Collections;

@@ -1,3 +1,4 @@
+using GiftCard.net.valutec.ws;
 namespace GiftCard.Interfaces
 {
     /// <summary>

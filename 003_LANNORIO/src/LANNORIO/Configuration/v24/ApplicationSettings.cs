@@ -23,6 +23,8 @@ namespace LANNORIO.Configuration.v24
         {
             string settingsPath = settingsFilePath;
             WindowsIdentity user = WindowsIdentity.GetCurrent();
+            try
+            {
             DirectorySecurity dSecurity = Directory.GetAccessControl(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData));
             foreach (FileSystemAccessRule rule in dSecurity.GetAccessRules(true, true, typeof(SecurityIdentifier)))
             {
@@ -32,6 +34,24 @@ namespace LANNORIO.Configuration.v24
                     {
                         canWrite = true;
                     }
+                }
+            }
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // Where ACLs cannot be read, a throwaway file written and deleted in the settings
+                // folder decides the write right, as RMSDatabase does.
+                try
+                {
+                    string probe = Path.Combine(Path.GetDirectoryName(settingsPath), "tmp.tmp");
+                    Directory.CreateDirectory(Path.GetDirectoryName(settingsPath));
+                    File.WriteAllText(probe, "TEMP");
+                    File.Delete(probe);
+                    canWrite = true;
+                }
+                catch
+                {
+                    canWrite = false;
                 }
             }
 

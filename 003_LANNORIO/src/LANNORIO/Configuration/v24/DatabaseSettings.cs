@@ -492,7 +492,7 @@ namespace LANNORIO.Configuration.v24
         /// <summary>
         /// Rijndael Cipher
         /// </summary>
-        private RijndaelSimple databaseCipher = new RijndaelSimple("<ENCRYPTION-PASSPHRASE>", "<ENCRYPTION-SALT>");
+        private RijndaelSimple databaseCipher = new RijndaelSimple("RmsDbSettingsKey", "RmsDbSettingsIV0");
         /// <summary>
         /// Secure string
         /// </summary>

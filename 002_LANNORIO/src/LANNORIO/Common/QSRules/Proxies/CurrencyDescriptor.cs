@@ -1,8 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using LANNORIOCommon;
-using QSCommon;
-using QSCommon.SystemObjects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -11,7 +8,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("F01F0CDF-9570-4730-8F8C-56580D166251")]
-	[ComSourceInterfaces(new System.Type[] { typeof(CurrencyDescriptor__Event) })]
+	[ComSourceInterfaces(typeof(CurrencyDescriptor__Event))]
 	[ComVisible(true)]
 	public class CurrencyDescriptor : ProxyBase
 	{

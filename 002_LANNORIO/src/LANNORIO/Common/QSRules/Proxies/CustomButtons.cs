@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon;
-using QSCommon.Objects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -11,7 +9,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6F494BF9-DC7E-4DB3-A701-533D6C1CEE83")]
-	[ComSourceInterfaces(new System.Type[] { typeof(CustomButtons__Event) })]
+	[ComSourceInterfaces(typeof(CustomButtons__Event))]
 	[ComVisible(true)]
 	public class CustomButtons : ProxyBase
 	{

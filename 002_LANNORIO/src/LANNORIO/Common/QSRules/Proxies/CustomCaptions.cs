@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon;
-using QSCommon.Objects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -11,7 +9,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("62D09E33-73D5-4F82-8D6E-80BA62346598")]
-	[ComSourceInterfaces(new System.Type[] { typeof(CustomCaptions__Event) })]
+	[ComSourceInterfaces(typeof(CustomCaptions__Event))]
 	[ComVisible(true)]
 	public class CustomCaptions : ProxyBase
 	{

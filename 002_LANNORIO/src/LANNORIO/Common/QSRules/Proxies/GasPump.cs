@@ -1,8 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using LANNORIOCommon;
-using QSCommon;
-using QSCommon.Objects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -11,7 +8,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("083F1631-5A71-4987-861B-D2E81CE1A3A8")]
-	[ComSourceInterfaces(new System.Type[] { typeof(GasPump__Event) })]
+	[ComSourceInterfaces(typeof(GasPump__Event))]
 	[ComVisible(true)]
 	public class GasPump : ProxyBase
 	{

@@ -3,12 +3,22 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LANNORIO.Common.QSRules.Proxies;
+using LANNORIO.Common.QSRules.Proxies.Interfaces;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
     /// <summary>Collection of taxes for an item</summary>
     public class ItemTax : ProxyBase
     {
+        public ItemTax()
+        {
+        }
+
+        /// <summary>Wraps the given POS item tax</summary>
+        public ItemTax(IItemTax itemTax) : base(itemTax)
+        {
+        }
+
         #region Element
 
         /// <summary>Item element</summary>

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon.SystemObjects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -10,7 +9,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("C759342F-28B6-4EB9-B6CE-096394C5EB11")]
-	[ComSourceInterfaces(new System.Type[] { typeof(PostEntries__Event) })]
+	[ComSourceInterfaces(typeof(PostEntries__Event))]
 	[ComVisible(true)]
 	public class PostEntries : ProxyBase
 	{

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon.SystemObjects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -11,7 +10,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("F45FDF4A-97F1-4DCF-86A2-740E654AD4EA")]
-	[ComSourceInterfaces(new System.Type[] { typeof(QBSuppliers__Event) })]
+	[ComSourceInterfaces(typeof(QBSuppliers__Event))]
 	[ComVisible(true)]
 	public class QBSuppliers : ProxyBase
 	{

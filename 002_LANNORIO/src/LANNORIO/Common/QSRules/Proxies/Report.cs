@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using LANNORIO.Configuration;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {

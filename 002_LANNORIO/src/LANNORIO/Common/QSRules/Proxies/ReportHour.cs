@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon;
-using QSCommon.SystemObjects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -10,7 +8,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("BE01A27C-BD1E-4B8B-99DD-7EEAB45206B2")]
-	[ComSourceInterfaces(new System.Type[] { typeof(ReportHour__Event) })]
+	[ComSourceInterfaces(typeof(ReportHour__Event))]
 	[ComVisible(true)]
 	public class ReportHour : ProxyBase
 	{

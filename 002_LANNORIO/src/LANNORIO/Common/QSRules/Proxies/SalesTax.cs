@@ -5,6 +5,17 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	public class SalesTax : ProxyBase
 	{
+		public SalesTax()
+		{
+		}
+
+		/// <summary>
+		/// Wraps the given POS sales tax.
+		/// </summary>
+		public SalesTax(object salesTax) : base(salesTax)
+		{
+		}
+
 		public SalesTaxDescriptor Descriptor
 		{
 			get

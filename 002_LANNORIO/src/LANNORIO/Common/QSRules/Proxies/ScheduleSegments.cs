@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSCommon;
-using QSCommon.SystemObjects;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -12,7 +10,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("08F985E3-9E39-4473-9BD4-7EEF8B6AA14F")]
-	[ComSourceInterfaces(new System.Type[] { typeof(ScheduleSegments__Event) })]
+	[ComSourceInterfaces(typeof(ScheduleSegments__Event))]
 	[ComVisible(true)]
 	public class ScheduleSegments : ProxyBase
 	{

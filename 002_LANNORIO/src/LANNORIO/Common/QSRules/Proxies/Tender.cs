@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using LANNORIOCommon;
-using QSCommon;
-using QSCommon.CommonObjects;
-using QSCommon.Database;
-using QSCommon.Exceptions;
-using QSCommon.Objects;
-using QSCommon.SystemObjects;
-using QSCommon.Tender;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {
@@ -19,7 +11,7 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("C81C908E-CEFB-4D34-97FE-16F23E25D6DA")]
-	[ComSourceInterfaces(new Type[] { typeof(Tender__Event) })]
+	[ComSourceInterfaces(typeof(Tender__Event))]
 	[ComVisible(true)]
 	public class Tender : ProxyBase
 	{

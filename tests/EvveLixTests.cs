@@ -1,0 +1,76 @@
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// EvveLix's hook jobs, read back through the POS stand-in's listing.
+    /// </summary>
+    public class EvveLixHookTests
+    {
+        private static string Add(string registry, string caption, string type)
+        {
+            return Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:" + caption, "-objname:GiftCard." + caption,
+                "-parameters:p" + caption, "-type:" + type);
+        }
+
+        [Fact]
+        public void AddWritesEachHookOnceUnderTheNextNumber()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            Add(registry, "A", "StartPOS");
+            Add(registry, "B", "TenderEnd");
+            Add(registry, "A", "StartPOS");
+            string list = Programs.Run(registry, "PosHost.exe");
+            Assert.Contains("Hook0: Caption=A ObjectName=GiftCard.A Parameters=pA Type=7", list);
+            Assert.Contains("Hook1: Caption=B ObjectName=GiftCard.B Parameters=pB Type=15", list);
+            Assert.DoesNotContain("Hook2", list);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheHookAndRenumbersTheOthers()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            Add(registry, "A", "StartPOS");
+            Add(registry, "B", "AddItem");
+            Add(registry, "C", "TenderEnd");
+            Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-number:1");
+            string list = Programs.Run(registry, "PosHost.exe");
+            Assert.Contains("Hook0: Caption=A", list);
+            Assert.Contains("Hook1: Caption=C ObjectName=GiftCard.C Parameters=pC Type=15", list);
+            Assert.DoesNotContain("Caption=B", list);
+            Assert.DoesNotContain("Hook2", list);
+
+            Add(registry, "D", "QuitPOS");
+            list = Programs.Run(registry, "PosHost.exe");
+            Assert.Contains("Hook1: Caption=C", list);
+            Assert.Contains("Hook2: Caption=D", list);
+        }
+
+        [Fact]
+        public void DeletingTheLastHookLeavesTheOthers()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            Add(registry, "A", "StartPOS");
+            Add(registry, "B", "AddItem");
+            Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-number:1");
+            string list = Programs.Run(registry, "PosHost.exe");
+            Assert.Contains("Hook0: Caption=A", list);
+            Assert.DoesNotContain("Hook1", list);
+        }
+
+        [Fact]
+        public void IncompleteAddPrintsTheUsageAndWritesNothing()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            string output = Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:X", "-type:StartPOS");
+            Assert.Contains("Usage:", output);
+            Assert.Contains("-number:N", output);
+            Assert.Contains("TenderEnd", output);
+            Assert.DoesNotContain("Hook0", Programs.Run(registry, "PosHost.exe"));
+        }
+    }
+}
