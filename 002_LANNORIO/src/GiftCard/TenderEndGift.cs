@@ -6,23 +6,10 @@ using LANNORIO.CustomControls;
 using LANNORIO.Configuration;
 using System.Timers;
 using ADODB;
-using LANNORIO.Logging;
 using GiftCard.Extensions;
-using GiftCard.Configuration;
 using System.Windows.Forms;
-using GiftCard.Data;
-using GiftCard.Notifications;
-using GiftCard.Classes;
-using GiftCard.Auth;
 using GiftCard.Interfaces;
 using System.Xml.Serialization;
-using GiftCard.Integrations;
-using GiftCard.Validation;
-using LANNORIO.Common.QSRules.BATCH;
-using GiftCard.Auth.Authenticators;
-using GiftCard.Logging;
-using GiftCard.Repositories;
-using GiftCard.Accounting;
 using GiftCard.RMS;
 
 namespace GiftCard
@@ -33,7 +20,7 @@ namespace GiftCard
     /// </summary>
     [Guid("FE8F0B6E-6D6E-4833-873C-12992BBFDC9C")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces(typeof(_ITenderEndGift))]
+    [ComSourceInterfaces(typeof(ITenderEndGift))]
     public class TenderEndGift : ITenderEndGift
     {
         private SessionClass _session;

@@ -39,7 +39,11 @@ namespace GiftCard
 	public enum ProgramTypeEnum
 	{
 		Gift = 0,
-		Loyalty = 1
+		Loyalty = 1,
+		Classic1 = 2,
+		Classic2 = 3,
+		Standard = 4,
+		Gami = 5
 	}
 	
 	/// <summary>

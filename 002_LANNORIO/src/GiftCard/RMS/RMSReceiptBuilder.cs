@@ -7,8 +7,6 @@ using System.Text.RegularExpressions;
 using GiftCard.Interfaces;
 using System.Text;
 using System.Web;
-using GiftCard.Integrations;
-using LANNORIO.Logging;
 
 namespace GiftCard.RMS
 {
@@ -116,8 +114,8 @@ namespace GiftCard.RMS
 
                         this.AddAuthToListIfNotExist();
                     });
-                    // Convert.ToDecimal throws on text that is not a number, which stops the whole
-                    // parse.
+                    // NullAuthNotNumber passes over a value that is not a number or has no block to
+                    // go to.
                     cardBalanceRegex.ComparePattern(s, stringValue => { if (NullAuthNotNumber(stringValue)) currentAuth.DollarBalance = Convert.ToDecimal(stringValue); });
                     pointBalanceRegex.ComparePattern(s, stringValue => { if (NullAuthNotNumber(stringValue)) currentAuth.PointBalance = Convert.ToDecimal(stringValue); });
                     cardLevelRegex.ComparePattern(s, stringValue => { if (NullAuthNotNumber(stringValue)) currentAuth.RewardLevel = Convert.ToInt32(stringValue); });

@@ -21,11 +21,13 @@ namespace GiftCard.UI
         #region Form Events
         private void OnYesClick(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 
         private void OnNoClick(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.No;
             this.Close();
         }
         #endregion

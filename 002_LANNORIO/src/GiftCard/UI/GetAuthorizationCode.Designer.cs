@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using LANNORIO.CustomControls;
-using LANNORIO.Logging;
 using LANNORIO.CustomControls.v12;
 using GiftCard.Extensions;
 

@@ -3,17 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GiftCard.Data;
 using System.Configuration;
 using LANNORIO.CustomControls;
-using GiftCard.Classes;
-using GiftCard.Auth;
-using LANNORIO.Logging;
-using GiftCard.Notifications;
-using GiftCard.Auth.Authenticators;
 using LANNORIO.CustomControls.v12;
-using GiftCard.Web.GiftCard;
-using GiftCard.Logging;
 using GiftCard.UI;
 
 namespace GiftCard.UI
@@ -70,7 +62,7 @@ namespace GiftCard.UI
         #endregion
         private void InitializeConsole()
         {
-            statusLabel.Text = "Ready";
+            toolStripStatusLabel2.Text = "Ready";
             radioButton3.Checked = true;
             _programType = ProgramTypeEnum.Classic1;
             radioButton3.Enabled = false;
@@ -129,7 +121,7 @@ namespace GiftCard.UI
 
             using (ServiceViewer v = new ServiceViewer())
             {
-                v.Client = new GiftCards_Client();
+                v.Client = GiftCard.Common.Globals.CardService;
                 v.Message = message;
                 v.Manager = man;
                 v.ShowDialog();

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GiftCard.Logging;
 using LANNORIO.CustomControls;
 using LANNORIO.CustomControls.v12;
 
