@@ -1,4 +1,4 @@
-// CardProcessor: a stand-in for the card processor's (Valutec) SOAP service, for tests and tries
+// CardProcessor: a stand-in for the card processor's SOAP service, for tests and tries
 // where the real service cannot be reached.
 // This file keeps the cards: a plain-text card file, read on each request and rewritten after a change.
 // One card per line:  <number> <active|inactive> <balance> <auth codes, comma-separated, or ->

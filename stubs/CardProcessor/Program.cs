@@ -1,4 +1,4 @@
-// CardProcessor: a stand-in for the card processor's (Valutec) SOAP service, for tests and tries
+// CardProcessor: a stand-in for the card processor's SOAP service, for tests and tries
 // where the real service cannot be reached. It answers Transaction_CardBalance, Transaction_Void and
 // Transaction_DeactivateCard from a plain-text card file (see CardBook.cs); anything else is a SOAP Fault.
 // Usage: mono CardProcessor.exe <port> <cardfile> <clientKey> <terminalId>

@@ -370,9 +370,9 @@ namespace LANNORIO.Configuration.v24
         {
             lock (objectLock)
             {
-                // The connection is created lazily through the implicit cast, which also refreshes
-                // it when the settings have changed since it was built.
-                if (sqlConn == null) sqlConn = (SqlConnection)this;
+                // The connection is taken through the implicit cast, which also refreshes it when
+                // the settings have changed since it was built.
+                sqlConn = (SqlConnection)this;
                     sqlConn.Open();
             }
         }
