@@ -95,3 +95,18 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    public class PosHookTests
+    {
+        [Fact]
+        public void PosCallsTheTenderEndHookThatEvveLixRegistered()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:Gift tender", "-objname:GiftCard.TenderEndGift", "-parameters:none", "-type:TenderEnd");
+            string output = Programs.Run(registry, "PosHost.exe", "TenderEnd");
+            Assert.Contains("GiftCard.TenderEndGift.Process returned True", output);
+        }
+    }
+}

@@ -24,10 +24,13 @@ namespace Tests
                 timer.Interval = 200;
                 timer.Tick += delegate
                 {
-                    foreach (Form form in new List<Form>(OpenForms()))
+                    // Only the window on top is handed over: one behind a dialog waits for it.
+                    Form form = null;
+                    foreach (Form open in OpenForms())
+                        if (open.Visible)
+                            form = open;
+                    if (form != null && !seen.Contains(form))
                     {
-                        if (seen.Contains(form) || !form.Visible)
-                            continue;
                         seen.Add(form);
                         form.BeginInvoke((MethodInvoker)delegate
                         {
