@@ -104,6 +104,7 @@ namespace Tests
         public void PosCallsTheTenderEndHookThatEvveLixRegistered()
         {
             string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
             Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:Gift tender", "-objname:GiftCard.TenderEndGift", "-parameters:none", "-type:TenderEnd");
             string output = Programs.Run(registry, "PosHost.exe", "TenderEnd");
             Assert.Contains("GiftCard.TenderEndGift.Process returned True", output);
