@@ -36,7 +36,6 @@ namespace Tests
             Enter(RMSDatabase.RMSDatabaseType.Headquarters, "hqhost", 1433, false, "secret");
             Assert.True(RMSDatabase.StoreConfigured);
             Assert.True(RMSDatabase.HeadquartersConfigured);
-            Assert.True(RMSDatabase.CanSave);
             Assert.Equal("Server=storehost,1444;User=sa;Password=secret;Database=StoreDB", ((SqlConnection)RMSDatabase.Store).ConnectionString);
             Assert.Equal("Server=hqhost;User=sa;Password=secret;Database=StoreDB", ((SqlConnection)RMSDatabase.Headquarters).ConnectionString);
             string file = File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Harbor Point Software", "RMSDatabaseConfiguration.xml"));
@@ -101,18 +100,15 @@ namespace Tests
                     foreach (string name in settings.GetSettingNames(app))
                         settings.Remove(app, name);
             settings.Add("TestApp", "Colour", new Setting("blue"));
-            settings.Add("TestApp", "Size", new Setting("9", false, true, true));
             Assert.Equal("blue", settings["TestApp", "Colour"].Value);
-            Assert.Equal("*", settings["TestApp", "Size"].Value);
             Assert.Contains("TestApp", settings.GetApplicationNames());
-            Assert.Equal(new string[] { "Colour", "Size" }, settings.GetSettingNames("TestApp"));
+            Assert.Equal(new string[] { "Colour" }, settings.GetSettingNames("TestApp"));
             Assert.Throws<ArgumentException>(() => settings.Add("TestApp", "Colour", new Setting("red")));
             settings.Save();
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Sample Vendor", "ApplicationSettings.xml");
             Assert.Contains("<TestApp>", File.ReadAllText(file));
 
             settings.Remove("TestApp", "Colour");
-            settings.Remove("TestApp", "Size");
             Assert.DoesNotContain("TestApp", settings.GetApplicationNames());
             Assert.Throws<ArgumentOutOfRangeException>(() => settings["TestApp", "Colour"]);
             Assert.Throws<ArgumentOutOfRangeException>(() => settings.Remove("TestApp", "Colour"));

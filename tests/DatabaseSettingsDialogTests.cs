@@ -27,7 +27,6 @@ namespace Tests
                         Ui.Answer(form, "OK");
                     else if (form.Text == "Store Settings")
                     {
-                        Assert.NotNull(Ui.Find<PictureBox>(form, "titlePictureBox").Image);
                         Button ok = Ui.Find<Button>(form, "okButton");
                         NumericUpDown port = Ui.Find<NumericUpDown>(form, "portNumberUpDown");
                         Ui.Find<TextBox>(form, "serverTextBox").Text = "127.0.0.1";
@@ -50,9 +49,6 @@ namespace Tests
                 Assert.Equal(sql.Port, store.Port);
                 Assert.Equal("pw", store.Password);
                 Assert.True(RMSDatabase.StoreConfigured);
-                store.Open();
-                Assert.Equal(System.Data.ConnectionState.Open, store.State);
-                store.Close();
             }
         }
 

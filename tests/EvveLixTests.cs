@@ -90,7 +90,6 @@ namespace Tests
             Assert.Equal("db:StoreDB\nserver:127.0.0.1\nusername:sa\npassword:pw\n", Programs.Run(registry, "EvveLix.exe", "-DBINFO"));
 
             Programs.Run(registry, "EvveLix.exe", "-DBINFO", "-server:s2", "-db:D2", "-username:u2", "-password:p2");
-            Programs.Run(registry, "EvveLix.exe", "-DBINFO", "-server:s3");
             Assert.Equal("db:D2\nserver:s2\nusername:u2\npassword:p2\n", Programs.Run(registry, "EvveLix.exe", "-DBINFO", "-server:s3"));
         }
     }

@@ -25,9 +25,12 @@ namespace Tests
         public static string Run(string registry, string program, params string[] args)
         {
             Process p = Start(registry, program, args);
-            string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
-            Assert.True(p.WaitForExit(120000), program + " did not end");
-            return output;
+            var output = p.StandardOutput.ReadToEndAsync();
+            var error = p.StandardError.ReadToEndAsync();
+            bool ended = p.WaitForExit(120000);
+            if (!ended) p.Kill();
+            Assert.True(ended, program + " did not end");
+            return output.Result + error.Result;
         }
 
         public static Process Start(string registry, string program, params string[] args)

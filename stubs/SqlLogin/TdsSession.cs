@@ -11,8 +11,8 @@ namespace SqlLogin
     /// <summary>One client connection: PRELOGIN, LOGIN7 with a real credential check, then DONE for any batch or RPC.</summary>
     public sealed class TdsSession
     {
-        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
-        const ushort DoneError = 0x0002, DoneAttention = 0x0020;
+        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Login7 = 0x10, PreLogin = 0x12;
+        const ushort DoneError = 0x0002;
 
         readonly TcpClient client;
         readonly string user, password, database;
@@ -38,7 +38,6 @@ namespace SqlLogin
                 while (ReadMessage(out type, out data))
                 {
                     if (type == SqlBatch || type == Rpc) SendDone(0);
-                    else if (type == Attention) SendDone(DoneAttention);
                     else return;
                 }
             }

@@ -10,10 +10,6 @@ namespace LANNORIO.Common.QSRules.Proxies
     /// <summary>Collection of taxes for an item</summary>
     public class ItemTax : ProxyBase
     {
-        public ItemTax()
-        {
-        }
-
         /// <summary>Wraps the given POS item tax</summary>
         public ItemTax(IItemTax itemTax) : base(itemTax)
         {

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using LANNORIO.Configuration;
 
 namespace LANNORIO.Common.QSRules.Proxies
 {

@@ -5,10 +5,6 @@ namespace LANNORIO.Common.QSRules.Proxies
 	/// </summary>
 	public class SalesTax : ProxyBase
 	{
-		public SalesTax()
-		{
-		}
-
 		/// <summary>
 		/// Wraps the given POS sales tax.
 		/// </summary>
