@@ -110,36 +110,48 @@ namespace EvveLix
         {
             DatabaseSettingsNeededEventArgs dbVals = new DatabaseSettingsNeededEventArgs();
             dbVals.TypeNeeded = RMSDatabase.RMSDatabaseType.Store;
-            dbVals.Server = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_SERVER; }).ParameterOption;
-            dbVals.Database = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_DB; }).ParameterOption;
-            dbVals.User = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_USERNAME; }).ParameterOption;
-            dbVals.Password = _paramList.Find(delegate(Parameter p) { return p.ParameterType == PARAMETER_TYPE.ADD_DB_INFO_PASSWORD; }).ParameterOption;
+            dbVals.Server = getParamOption(PARAMETER_TYPE.ADD_DB_INFO_SERVER);
+            dbVals.Database = getParamOption(PARAMETER_TYPE.ADD_DB_INFO_DB);
+            dbVals.User = getParamOption(PARAMETER_TYPE.ADD_DB_INFO_USERNAME);
+            dbVals.Password = getParamOption(PARAMETER_TYPE.ADD_DB_INFO_PASSWORD);
             dbVals.Port = 1433;
             dbVals.Entered = true;
             RMSDatabase.ResetStore();
             RMSDatabase.createDatabase(dbVals);
         }
 
+        private static string getParamOption(PARAMETER_TYPE type)
+        {
+            return _paramList.Find(delegate(Parameter p) { return p.ParameterType == type; }).ParameterOption;
+        }
+
         private static string getDBInfoFromParams(DB_INFO dbInfo)
         {
             string paramToSearch;
+            String val;
+            RMSDatabase store = RMSDatabase.Store;
 
             switch (dbInfo)
             {
                 case DB_INFO.DATABASE:
                     paramToSearch = "db";
+                    val = store.Database;
                     break;
                 case DB_INFO.PASSWORD:
                     paramToSearch = "password";
+                    val = store.Password;
                     break;
                 case DB_INFO.SERVER:
                     paramToSearch = "server";
+                    val = store.Server;
                     break;
                 case DB_INFO.USERNAME:
                     paramToSearch = "username";
+                    val = store.User;
                     break;
                 default:
                     paramToSearch = "server";
+                    val = store.Server;
                     break;
             } 
             // The matched parameter is not used; the printed value comes from the stored store
@@ -147,9 +159,6 @@ namespace EvveLix
             Parameter param = _paramList.Find(delegate(Parameter p)
                 { return p.ParameterName == paramToSearch; }
                 );
-            String val;
-            RMSDatabase store = RMSDatabase.Store;
-            val = dbInfo == DB_INFO.DATABASE ? store.Database : dbInfo == DB_INFO.PASSWORD ? store.Password : dbInfo == DB_INFO.SERVER ? store.Server : store.User;
             // Prints as "name:value", e.g. "server:" followed by the value read.
             Console.WriteLine(paramToSearch + ":" + val);
             return null;
