@@ -1,3 +1,5 @@
+using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -25,6 +27,35 @@ namespace Tests
             Assert.Contains("Hook0: Caption=A ObjectName=GiftCard.A Parameters=pA Type=7", list);
             Assert.Contains("Hook1: Caption=B ObjectName=GiftCard.B Parameters=pB Type=15", list);
             Assert.DoesNotContain("Hook2", list);
+        }
+
+        [Fact]
+        public void AddJoinsTheDllAndEachParameterPieceWithOneSpace()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            Programs.Run(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:A", "-objname:O", "-parameters:x,y,x,", "-type:StartPOS", "-dll:G.dll");
+            Assert.Contains("Hook0: Caption=A ObjectName=O Parameters=G.dll x y x Type=7", Programs.Run(registry, "PosHost.exe"));
+        }
+
+        [Fact]
+        public void AddKeepsHooksThatHaveAGapOrNoParameters()
+        {
+            string registry = Programs.NewRegistry();
+            Programs.Run(registry, "PosHost.exe");
+            Add(registry, "A", "StartPOS");
+            Add(registry, "B", "AddItem");
+            Add(registry, "C", "TenderEnd");
+            string hooks = Path.Combine(registry, "LocalMachine", "software", "wow6432node", "microsoft", "retail management system", "store operations", "hooks");
+            Directory.Delete(Path.Combine(hooks, "hook0"), true);
+            string values = Path.Combine(hooks, "hook1", "values.xml");
+            File.WriteAllText(values, Regex.Replace(File.ReadAllText(values), "<value name=\"Parameters\"[^>]*>[^<]*</value>", ""));
+
+            Add(registry, "D", "QuitPOS");
+            string list = Programs.Run(registry, "PosHost.exe");
+            Assert.Contains("Hook0: Caption=D", list);
+            Assert.Contains("Hook1: Caption=B ObjectName=GiftCard.B Parameters= Type=4", list);
+            Assert.Contains("Hook2: Caption=C", list);
         }
 
         [Fact]
@@ -71,6 +102,11 @@ namespace Tests
             Assert.Contains("-number:N", output);
             Assert.Contains("TenderEnd", output);
             Assert.DoesNotContain("Hook0", Programs.Run(registry, "PosHost.exe"));
+
+            var badType = Programs.Start(registry, "EvveLix.exe", "-HOOK", "-x64:0", "-caption:X", "-objname:O", "-parameters:p", "-type:Bogus");
+            Assert.Contains("**Error", badType.StandardOutput.ReadToEnd());
+            badType.WaitForExit();
+            Assert.Equal(1, badType.ExitCode);
         }
     }
 }

@@ -63,9 +63,9 @@ namespace EvveLix
             foreach (String hookName in hookSubKeys)
             {
                 h = new Hook();
-                // A missing value here throws through ToString and aborts loading.
+                // A missing caption or object name throws through ToString and aborts loading.
                 h.Caption = hookKey.OpenSubKey(hookName).GetValue("Caption").ToString();
-                h.Description = hookKey.OpenSubKey(hookName).GetValue("Description").ToString();
+                h.Description = hookKey.OpenSubKey(hookName).GetValue("Description", "").ToString();
                 // The registry value must be a boxed int for this cast to succeed.
                 h.HookType = (Hook.HookTypeEnum)hookKey.OpenSubKey(hookName).GetValue("Type");
                 h.ObjectName = hookKey.OpenSubKey(hookName).GetValue("ObjectName").ToString();
@@ -95,20 +95,22 @@ namespace EvveLix
                                 subKey.SetValue( "Caption",h.Caption);
                                 subKey.SetValue( "Description",h.Description ?? "");
                                 subKey.SetValue("ObjectName",h.ObjectName);
-                                subKey.SetValue("Parameters",h.Parameter);
+                                subKey.SetValue("Parameters",h.Parameter ?? "");
                                 subKey.SetValue("Type",(int)h.HookType);  
+                                subKey.Close();
                             }
                         );
+            hookKey.Close();
         }
         private RegistryKey getHookKey()
         {
             RegistryKey hookKey;
             
-            // The condition is always true, so the 32-bit path is used for both bitness cases.
-            if (HookList<Hook>.Is64BitProcess || !Is64BitProcess)
+            // The POS is a 32-bit program; a 64-bit process reaches its hooks under Wow6432Node.
+            if (!Is64BitProcess)
                 hookKey = Registry.LocalMachine.OpenSubKey(_32bitHookPath,true);
             else
-                hookKey = Registry.LocalMachine.OpenSubKey(_32bitHookPath,true);
+                hookKey = Registry.LocalMachine.OpenSubKey(_64bitHookPath,true);
 
             // Null when the key does not exist; callers then skip loading or saving.
             return hookKey;
@@ -175,23 +177,15 @@ namespace EvveLix
             }
             else
             {
-                // Starts at the count, e.g. hooks 0,1,2 give count 3 and new number 3; with 0 and
-                // 2 it tries 2, finds it, and uses 1.
+                // Starts at the count and steps down past every number in use, e.g. hooks 0,1,2
+                // give 3; 0 and 2 give 1; 1 and 2 give 0.
                 int hIndex = _hookCount;
-                bool isBreakNecessary = false;
                 while (true)
                 {
-                    // to Save on time - if this is true AFTER being true once then it doesn't exist
-                    // after hookcount-index is not in the list - then we will be at a smaller index each time,
-                    // so it is no longer in the list.  Break.
-                    if (isBreakNecessary == true)
-                        break;
-
                     String hNumberToInsert = (hIndex).ToString();
                     if (this.Exists(delegate(Hook hook) { return hook.HookNumber == hNumberToInsert; }))
                     {
                         hIndex--;
-                        isBreakNecessary = true;
                     }
                     else
                     {

@@ -26,8 +26,7 @@ namespace EvveLix
         {
             get 
             {
-                // Indexing position 1 throws when fewer than two parameters were kept.
-                if (this[1].ParameterType == PARAMETER_TYPE.HOOK_NUMBER)
+                if (this.Count < 2 || this[1].ParameterType == PARAMETER_TYPE.HOOK_NUMBER)
                 return false;
 
                 // All four of caption, objname, parameters and type are needed; dll is not
@@ -62,9 +61,8 @@ namespace EvveLix
         {
             get
             {
-                // Treats any list whose second entry is not a caption as a delete request, so this
-                // also throws with fewer than two entries.
-                if (this[1].ParameterType == PARAMETER_TYPE.ADD_CAPTION)
+                // A delete request has the hook number second, after -x64.
+                if (this.Count < 2 || this[1].ParameterType != PARAMETER_TYPE.HOOK_NUMBER)
                     return false;
                 return true;
             }

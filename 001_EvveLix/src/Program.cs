@@ -54,6 +54,7 @@ namespace EvveLix
             {
                 Console.WriteLine("**Error: " + e.Message + "\n NSISHelper not run IT DIDNT COMPLETE.");
                 Console.WriteLine("Excuting Failed. Return value 1");
+                Environment.ExitCode = 1;
             }
         }
 
@@ -219,25 +220,26 @@ namespace EvveLix
                         h.ObjectName = param.ParameterOption;
                         break;
                     case PARAMETER_TYPE.ADD_DLL:
-                        // The dll value is stored in Parameter; an ADD_PARAMETER seen later is
-                        // appended after it.
-                        h.Parameter = param.ParameterOption;
+                        // The dll value comes first in Parameter, whichever argument is given first.
+                        h.Parameter = h.Parameter == null ? param.ParameterOption : param.ParameterOption + " " + h.Parameter;
                         break;
                     case PARAMETER_TYPE.ADD_PARAMETER:
                         string params2Add = param.ParameterOption;
                         // Splitting on these separators turns "a,b c" into "a b c"; empty pieces
                         // from adjacent separators are skipped.
-                        string[] paramS = params2Add.Split(new Char[] { ' ', ',', '.', ':', '\\' });
-                        foreach (string s in paramS)
+                        string[] paramS = params2Add.Split(new Char[] { ' ', ',', '.', ':', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (h.Parameter != null && paramS.Length > 0)
+                            h.Parameter += " ";
+                        for (int i = 0; i < paramS.Length; i++)
                         {
+                            string s = paramS[i];
                             if (s == "")
                             {
                                 continue;
                             }
                             h.Parameter += s;
-                            // Compares by value, so a piece equal to the last piece gets no
-                            // trailing space even mid-list; e.g. "x,y,x" yields "xyx".
-                            if (s != paramS[paramS.Length - 1])
+                            // Every piece but the last is followed by one space.
+                            if (i != paramS.Length - 1)
                             {
                                 h.Parameter += " ";
                             }

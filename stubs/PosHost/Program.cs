@@ -11,7 +11,11 @@ namespace PosHost
 {
     class Program
     {
-        private const string HookPath = @"SOFTWARE\Microsoft\Retail Management System\Store Operations\Hooks";
+        // The POS is a 32-bit program, which a 64-bit machine shows its keys under Wow6432Node; running as a
+        // 64-bit process, this stand-in reads that path itself.
+        private static readonly string HookPath = IntPtr.Size == 8
+            ? @"SOFTWARE\Wow6432Node\Microsoft\Retail Management System\Store Operations\Hooks"
+            : @"SOFTWARE\Microsoft\Retail Management System\Store Operations\Hooks";
 
         /// <summary>
         /// PosHost [HookType [AddinAssembly]]; the add-in assembly defaults to GiftCard.dll beside this program.
