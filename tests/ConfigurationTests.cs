@@ -36,8 +36,8 @@ namespace Tests
             Enter(RMSDatabase.RMSDatabaseType.Headquarters, "hqhost", 1433, false, "secret");
             Assert.True(RMSDatabase.StoreConfigured);
             Assert.True(RMSDatabase.HeadquartersConfigured);
-            Assert.Equal("Server=storehost,1444;User=sa;Password=secret;Database=StoreDB", ((SqlConnection)RMSDatabase.Store).ConnectionString);
-            Assert.Equal("Server=hqhost;User=sa;Password=secret;Database=StoreDB", ((SqlConnection)RMSDatabase.Headquarters).ConnectionString);
+            Assert.Equal("Data Source=storehost,1444;Initial Catalog=StoreDB;User ID=sa;Password=secret", ((SqlConnection)RMSDatabase.Store).ConnectionString);
+            Assert.Equal("Data Source=hqhost;Initial Catalog=StoreDB;User ID=sa;Password=secret", ((SqlConnection)RMSDatabase.Headquarters).ConnectionString);
             string file = File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Harbor Point Software", "RMSDatabaseConfiguration.xml"));
             Assert.DoesNotContain("storehost", file);
             Assert.DoesNotContain("secret", file);
@@ -66,9 +66,13 @@ namespace Tests
                 store.Close();
                 Assert.Equal(ConnectionState.Closed, store.State);
 
+                store.Open();
+                SqlConnection open = store;
+                Assert.Equal(ConnectionState.Open, open.State);
                 store.Password = "wrong";
                 SqlException refused = Assert.Throws<SqlException>(() => store.Open());
                 Assert.Contains("Login failed for user 'sa'", refused.Message);
+                Assert.Equal(ConnectionState.Closed, open.State);
             }
         }
 

@@ -154,7 +154,10 @@ namespace RmsDatabaseSettings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetPortOverride(bool enabled)
 		{
-			portOverrideCheckBox.Checked = enabled;
+			// A saved setting is shown as it is; only the user's own click asks first.
+			portOverrideCheckBox.CheckedChanged -= portOverrideCheckBox_CheckedChanged;
+			portOverrideCheckBox.Checked = portNumberUpDown.Enabled = enabled;
+			portOverrideCheckBox.CheckedChanged += portOverrideCheckBox_CheckedChanged;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -188,6 +191,7 @@ namespace RmsDatabaseSettings
 			}
 			catch (Exception ex)
 			{
+				sqlConnection.Dispose();
 				MessageBox.Show("Connection Failed!\nMore Info:\n" + ex.Message, "Test Connection");
 			}
 		}

@@ -5,6 +5,7 @@ using System.IO;
 using System.Xml;
 using System.Security.AccessControl;
 using System.Security.Principal;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using LANNORIO.Configuration.v24.Properties;
 
@@ -62,8 +63,10 @@ namespace LANNORIO.Configuration.v24
                 {
                     if (CreateOrSaveFailed != null)
                     {
+                        // The handler is told; the settings then start empty, in memory only.
                         CreateOrSaveFailed(null, EventArgs.Empty);
-                        return;
+                        document = new XmlDocument();
+                        document.AppendChild(document.CreateElement("LANNORIO.Settings"));
                     }
                     else
                     {
@@ -102,7 +105,21 @@ namespace LANNORIO.Configuration.v24
                 string data = node.InnerText;
                 MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(data));
                 SoapFormatter formatter = new SoapFormatter();
+                formatter.Binder = new SettingBinder();
                 return (Setting)formatter.Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// The settings file is shared by every user of the machine, so it may name no type but Setting.
+        /// </summary>
+        private class SettingBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(Setting).FullName)
+                    return typeof(Setting);
+                throw new SerializationException("The settings file holds a " + typeName + ", not a Setting.");
             }
         }
 

@@ -410,24 +410,28 @@ namespace LANNORIO.Configuration.v24
         {
             if (databaseConfiguration == null) throw new ArgumentNullException("databaseConfiguration", "Cannot cast from NULL to SqlConnection");
             // The port is appended only when OverridePort is set. For example, server db01, port
-            // 1444 and override true give "Server=db01,1444;User=...". With override false the
+            // 1444 and override true give "Data Source=db01,1444;...". With override false the
             // server name stands alone and SQL Server's default applies.
-            string connString = String.Format("Server={0}{4};User={1};Password={2};Database={3}",
-                databaseConfiguration.Server,
-                databaseConfiguration.User,
-                databaseConfiguration.Password,
-                databaseConfiguration.Database,
-                databaseConfiguration.OverridePort ? "," + databaseConfiguration.Port.ToString() : "");
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
+            builder.DataSource = databaseConfiguration.Server + (databaseConfiguration.OverridePort ? "," + databaseConfiguration.Port.ToString() : "");
+            builder.UserID = databaseConfiguration.User;
+            builder.Password = databaseConfiguration.Password;
+            builder.InitialCatalog = databaseConfiguration.Database;
+            string connString = builder.ConnectionString;
 
-            // A cached connection is reused only while its connection string matches the current
-            // settings. After any edit to the settings, a new SqlConnection is returned.
-            if (databaseConfiguration.sqlConn != null && databaseConfiguration.sqlConn.ConnectionString != connString)
+            // A cached connection is reused only while it was built from the current settings; an
+            // opened connection no longer shows its password, so the string it was built from is
+            // kept. After any edit to the settings, the old connection is released and a new
+            // SqlConnection is returned.
+            if (databaseConfiguration.sqlConn != null && databaseConfiguration.sqlConnString != connString)
             {
+                databaseConfiguration.sqlConn.Dispose();
                 databaseConfiguration.sqlConn = null;
             }
             if (databaseConfiguration.sqlConn == null)
             {
                 databaseConfiguration.sqlConn = new SqlConnection(connString);
+                databaseConfiguration.sqlConnString = connString;
             }
             return databaseConfiguration.sqlConn;
         }
@@ -792,6 +796,7 @@ namespace LANNORIO.Configuration.v24
         /// different connection string.
         /// </summary>
         private SqlConnection sqlConn = null;
+        private string sqlConnString = null;
 
         #endregion
     }

@@ -101,7 +101,7 @@ namespace LANNORIO.Configuration.v24 {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string MaskValue(string value) {
-            return "".PadRight(value.ToString().Length, '*');
+            return "".PadRight((value ?? "").Length, '*');
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
