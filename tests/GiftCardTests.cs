@@ -218,6 +218,7 @@ namespace Tests
                     data.Text = Cards.Inactive;
                     Ui.Type(data, '\r');
                     clearedTo = data.Text;
+                    Ui.Find<Button>(form, "btnOk").PerformClick();
                     data.Text = ";" + Cards.Active + "=4912?";
                     Ui.Type(data, '\r');
                 });
@@ -246,6 +247,7 @@ namespace Tests
                     newCard.Text = Cards.Inactive;
                     Ui.Type(newCard, '\r');
                     newCardAfterInactive = newCard.Text;
+                    Ui.Find<Button>(form, "btnOk").PerformClick();
                     Assert.Equal(Cards.Active, original.Text);
                     newCard.Text = Cards.Second;
                     Ui.Type(newCard, '\r');

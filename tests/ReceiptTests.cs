@@ -8,7 +8,9 @@ namespace Tests
         [Fact]
         public void SessionTextBecomesTheReceiptLines()
         {
-            string text = new RMSReceiptBuilder("AUTH1 Gift - Number=6035000011112222&AUTH1 Gift - Dollar Balance=12.5&AUTH1 Gift - Point Balance=3").ToString();
+            RMSReceiptBuilder builder = new RMSReceiptBuilder("AUTH1 Gift - Number=6035000011112222&AUTH1 Gift - Dollar Balance=12.5&AUTH1 Gift - Point Balance=3");
+            string text = builder.ToString();
+            Assert.Equal(builder.ToString(), text);
             Assert.Equal("GIFT ACCOUNT NUMBER 6035000011112222\r\nGIFT POINT BALANCE 3.00\r\nGIFT DOLLAR BALANCE 12.50\r\n".Replace("\r\n", System.Environment.NewLine), text);
         }
 

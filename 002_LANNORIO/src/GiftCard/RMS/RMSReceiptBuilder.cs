@@ -70,8 +70,7 @@ namespace GiftCard.RMS
         }
 
         /// <summary>
-        /// Parsing runs on every call and adds to the same list, but blocks already held by
-        /// reference are not added twice.
+        /// Parsing runs on every call and starts from an empty list, so each call gives the same text.
         /// </summary>
         public override string ToString()
         {
@@ -100,6 +99,8 @@ namespace GiftCard.RMS
             string authRegex = @"(?<=AUTH)(?<data>\d)";
 
             //Process the variable
+            _authList.Clear();
+            currentAuth = null;
             ExistingOutput.Split(new string[] { "&" }, StringSplitOptions.RemoveEmptyEntries).ForEach(s =>
                 {
                     // A card number always starts a fresh block, even when one is already current.

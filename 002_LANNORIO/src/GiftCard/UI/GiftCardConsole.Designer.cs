@@ -78,6 +78,7 @@ namespace GiftCard.UI
             {
                 this.WindowState = FormWindowState.Normal;
                 this.Show();
+                return;
             }
 
             this.WindowState = FormWindowState.Maximized;

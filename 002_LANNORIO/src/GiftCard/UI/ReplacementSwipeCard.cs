@@ -139,6 +139,8 @@ namespace GiftCard.UI
             }
             txtOriginalCard.Enabled = true;
             txtNewCard.Enabled = true;
+            // OK stays off until both cards last read are active.
+            btnOk.Enabled = validCard1 && validCard2;
             if (validCard1 && validCard2)
             {
                 // Posted rather than called directly so the OK click runs after the KeyPress
@@ -241,6 +243,7 @@ namespace GiftCard.UI
             this.btnOk.Size = new Size(75, 30);
             this.btnOk.TabIndex = 2;
             this.btnOk.Text = "OK";
+            this.btnOk.Enabled = false;
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             // 
             // btnCancel

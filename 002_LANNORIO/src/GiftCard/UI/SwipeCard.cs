@@ -88,6 +88,8 @@ namespace GiftCard.UI
             if (Globals.CardService.IsGiftCardActive(gc.ToString()))
                 validCard = true;
             txtCardData.Enabled = true;
+            // OK stays off until the card last read is active.
+            btnOk.Enabled = validCard;
             if (validCard)
             {
                 // Posted so OK runs after the KeyPress handler has returned and the Enter key has
@@ -148,6 +150,7 @@ namespace GiftCard.UI
             this.btnOk.Size = new Size(75, 30);
             this.btnOk.TabIndex = 1;
             this.btnOk.Text = "OK";
+            this.btnOk.Enabled = false;
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             // 
             // btnCancel
