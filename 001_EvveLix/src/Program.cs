@@ -233,10 +233,6 @@ namespace EvveLix
                         for (int i = 0; i < paramS.Length; i++)
                         {
                             string s = paramS[i];
-                            if (s == "")
-                            {
-                                continue;
-                            }
                             h.Parameter += s;
                             // Every piece but the last is followed by one space.
                             if (i != paramS.Length - 1)
